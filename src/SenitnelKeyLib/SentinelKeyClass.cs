@@ -29,7 +29,7 @@ namespace SenitnelKeyLib
 
             flags = 32;
             status = oSentinelKey.SFNTGetLicense((uint)DeveloperID,
-                                                (uint)oSentinelKeysLicense.SOFTWARE_KEY,
+                                                oSentinelKeysLicense.SOFTWARE_KEY,
                                                 (uint)60771,
                                                 flags);
             if (status == 0)
@@ -40,7 +40,7 @@ namespace SenitnelKeyLib
             // Runs after the first check, so when both licences are granted the result is 2.
             flags = 32;
             status = oSentinelKeyEng.SFNTGetLicense((uint)DeveloperID,
-                                                (uint)oSentinelKeysLicenseEng.SOFTWARE_KEY,
+                                                oSentinelKeysLicenseEng.SOFTWARE_KEY,
                                                 (uint)11578,
                                                 flags);
             if (status == 0)

@@ -1,0 +1,6 @@
+using System;
+using SenitnelKeyLib;
+
+SentinelKeyClass key = new SentinelKeyClass();
+Console.WriteLine("GetPermision: " + key.GetPermision());
+Console.WriteLine("GetDeviceInfo: " + key.GetDeviceInfo());
