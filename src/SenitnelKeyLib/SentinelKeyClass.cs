@@ -99,8 +99,7 @@ namespace SenitnelKeyLib
                 devInfo.Second.ToString("00");
 
             SentinelKey.DeviceInfo tryDevice = new SentinelKey.DeviceInfo();
-            oSentinelKeyEng.SFNTGetDeviceInfo(tryDevice);
-            // retVal still holds the status of the last string read here.
+            retVal = oSentinelKeyEng.SFNTGetDeviceInfo(tryDevice);
             if (retVal == 0)
             {
                 foreach (byte b in tryDevice.bInfoBuffer)
