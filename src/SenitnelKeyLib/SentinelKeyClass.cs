@@ -65,7 +65,7 @@ namespace SenitnelKeyLib
                 {
                     // Zero bytes are dropped anywhere in the buffer, and each byte becomes one
                     // char, so only single-byte text comes out as stored.
-                    if (b != (byte)0)
+                    if (b != 0)
                         sb.Append((char)b);
                 }
             }
@@ -79,7 +79,7 @@ namespace SenitnelKeyLib
                 {
                     foreach (byte b in buffer)
                     {
-                        if (b != (byte)0)
+                        if (b != 0)
                             sb.Append((char)b);
                     }
                 }
@@ -104,7 +104,7 @@ namespace SenitnelKeyLib
             {
                 foreach (byte b in tryDevice.bInfoBuffer)
                 {
-                    if (b != (byte)0)
+                    if (b != 0)
                         sb.Append((char)b);
                 }
             }
