@@ -58,7 +58,7 @@ namespace SenitnelKeyLib
             byte[] buffer = new byte[1000];
             StringBuilder sb = new StringBuilder();
 
-            retVal = oSentinelKeyEng.SFNTReadString(9, buffer, 1000);
+            retVal = oSentinelKeyEng.SFNTReadString(SentinelKeysLicense.SP_CUSTKEYTYPE_STRING, buffer, 1000);
             if (retVal == 0)
             {
                 foreach (byte b in buffer)
@@ -74,7 +74,7 @@ namespace SenitnelKeyLib
                 // A fresh buffer keeps bytes from the failed read out of the fallback read.
                 buffer = new byte[1000];
 
-                retVal = oSentinelKey.SFNTReadString(9, buffer, 1000);
+                retVal = oSentinelKey.SFNTReadString(SentinelKeysLicense.SP_CUSTKEYTYPE_STRING, buffer, 1000);
                 if (retVal == 0)
                 {
                     foreach (byte b in buffer)
